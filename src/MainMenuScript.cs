@@ -19,6 +19,7 @@ public class MainMenuScript : MonoBehaviour {
 	// Update is called once per frame
 	void Update () {
 		if (Input.GetKeyDown (KeyCode.Escape)) {
+			ButtonExit ();
 		}
 	}
 

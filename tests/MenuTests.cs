@@ -24,7 +24,7 @@ public class MenuTests {
 	}
 
 	[Theory]
-	[InlineData("MainMenu", "ButtonExit\nButtonExit\nButtonNo\nButtonExit", "1110\n0001\n0001\n1110\n0001\n")]
+	[InlineData("MainMenu", "ButtonExit\nButtonExit\nButtonNo\nEscape\nEscape", "1110\n0001\n0001\n1110\n0001\n0001\n")]
 	[InlineData("MainMenu", "ButtonPlay\nButtonYes", "1110\nLoadLevel 1\n1110\nQuit\n1110\n")]
 	[InlineData("LevelSelection unlockedLevels=9", "", "4\n1001111\n")]
 	[InlineData("LevelSelection unlockedLevels=2", "RightButton\nLeftButton", "2\n1001110\n0101110\n1001110\n")]
