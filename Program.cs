@@ -16,7 +16,7 @@ class Program {
 		MonoBehaviour script;
 		if (args[0] == "MainMenu") {
 			objects[3].SetActive(false);
-			script = new MainMenuScript { hideAll = objects[..3], exitDia = objects[3] };
+			script = new MainMenuScript { hideAll = objects[..3], exitDia = objects[3], moreURL = "https://example.com/" };
 		} else {
 			objects = objects[..3];
 			objects[1].SetActive(false);

@@ -4,6 +4,7 @@ public class MainMenuScript : MonoBehaviour {
 
 	public GameObject[] hideAll;
 	public GameObject exitDia;
+	public string moreURL;
 
 	private bool isExitCalled;
 
@@ -30,6 +31,7 @@ public class MainMenuScript : MonoBehaviour {
 
 	public void ButtonMore()
 	{
+		Application.OpenURL (moreURL);
 	}
 
 	public void ButtonYes()

@@ -1,4 +1,4 @@
-// Plain stand-in for the Unity engine: only the members that are used.
+// Plain stand-in for the Unity engine.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -26,7 +26,7 @@ namespace UnityEngine {
 	}
 
 	public static class PlayerPrefs {
-		static Dictionary<string, int> saved = new Dictionary<string, int>();
+		static Dictionary<string, int> saved = new();
 
 		public static int GetInt(string key) { return saved.GetValueOrDefault(key); }
 		public static void SetInt(string key, int value) { saved[key] = value; }
@@ -40,6 +40,7 @@ namespace UnityEngine {
 	public static class Application {
 		public static void LoadLevel(object level) { Console.WriteLine("LoadLevel " + level); }
 		public static void Quit() { Console.WriteLine("Quit"); }
+		public static void OpenURL(string url) { Console.WriteLine("OpenURL " + url); }
 	}
 
 	public static class Screen {

@@ -25,7 +25,7 @@ public class MenuTests {
 
 	[Theory]
 	[InlineData("MainMenu", "ButtonExit\nButtonExit\nButtonNo\nEscape\nEscape", "1110\n0001\n0001\n1110\n0001\n0001\n")]
-	[InlineData("MainMenu", "ButtonPlay\nButtonYes", "1110\nLoadLevel 1\n1110\nQuit\n1110\n")]
+	[InlineData("MainMenu", "ButtonPlay\nButtonMore\nButtonYes", "1110\nLoadLevel 1\n1110\nOpenURL https://example.com/\n1110\nQuit\n1110\n")]
 	[InlineData("LevelSelection unlockedLevels=9", "", "4\n1001111\n")]
 	[InlineData("LevelSelection unlockedLevels=2", "RightButton\nLeftButton", "2\n1001110\n0101110\n1001110\n")]
 	[InlineData("LevelSelection", "OpenLevel 3", "0\n1001000\nLoadLevel 3\n1011000\n")]
