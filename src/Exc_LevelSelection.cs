@@ -49,9 +49,9 @@ public int totalLevels;
 	
 	}
 	
-	public void OpenLevel (int a) {
+	public void OpenLevel (int level) {
 	loading.SetActive(true);
-		Application.LoadLevel(a);
+		Application.LoadLevel(level);
 		
 	}
 
